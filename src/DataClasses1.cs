@@ -1,5 +1,3 @@
-using IxneNia.Model;
-
 namespace IxneNia.Model {
 using System;
 using System.Data.Linq.Mapping;
