@@ -1464,4 +1464,3 @@ public class EmailSubscription : INotifyPropertyChanging, INotifyPropertyChanged
 		}
 }
 }
-#pragma warning restore 1591
